@@ -8,7 +8,7 @@ namespace TransferLibrary
     public partial class tOrient
     {
         #region Decimal Düzenleme
-        decimal primDuzenle(string deger)
+        public decimal primDuzenle(string deger)
         {
             decimal cevap;
             // A trailing sign is accepted, so "150.00-" parses as -150.

@@ -1,0 +1,3 @@
+#:project ../src/TransferLibrary.csproj
+foreach (var deger in args)
+    Console.WriteLine($"{deger} -> {new TransferLibrary.tOrient().primDuzenle(deger)}");
